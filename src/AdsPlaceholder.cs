@@ -1,0 +1,6 @@
+namespace ZalviLin
+{
+    public class AdsPlaceholder
+    {
+    }
+}
